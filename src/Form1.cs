@@ -187,9 +187,9 @@ namespace Creo文件整理
             // Clears the designer placeholder text "正在执行...".
             L_Message.Text = "";
             //右键菜单
-            string str = Environment.CommandLine;
-            //Windows 会把参数原样返回给程序,如果路径中含空格等特殊字符，其外会自动加引号，如果目录尾部有反斜杠"\"其后会自动加引号。
-            string folder = str.Substring(str.LastIndexOf("\"") + 2);//获得参数字符串 //C:\Program Files\清除Creo临时文件\清除Creo临时文件.exe" "A,C:\temp\新建文件夹
+            string[] args = Environment.GetCommandLineArgs();
+            //程序路径之后的参数，以空格连接，如 A,C:\temp\新建文件夹
+            string folder = string.Join(" ", args, 1, args.Length - 1);//获得参数字符串
             // A non-empty remainder means the program was started from the context menu. An empty
             // remainder means an ordinary launch.
             if (folder.Length > 0)
