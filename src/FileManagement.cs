@@ -109,6 +109,8 @@ namespace Creo文件整理
         private void DeleteUselessFiles2()
         {
             string[] files = Directories.GetFiles(m_Path);
+            // Same-name versions must sit together, newest first, as in DeleteUselessFiles1.
+            Array.Sort(files, new FilesNameComparer());
 
             // These three values track the best version seen so far for the current base name.
             // DeleteCreoSpecialfile1 updates them through ref, so they must survive across loop
@@ -139,10 +141,6 @@ namespace Creo文件整理
                         {
                             if (string.Compare(extensions, t, true) == 0)
                             {
-                                // Versions of one base name are only compared with each other
-                                // while they come consecutively from Directory.GetFiles. If other
-                                // names fall between them, tracking restarts and an older version
-                                // can be left in place.
                                 DeleteCreoSpecialfile1(ref files, i, ref filename, ref version, ref maxFile,ref maxVersion,ref maxIndex);
                                 find = true;
                                 break;
@@ -191,7 +189,7 @@ namespace Creo文件整理
                     if (FilesNameComparer.IsInteger(version))
                     {
                         int AssemblyAtList = filename.LastIndexOf(".");
-                        if (AtList != -1)
+                        if (AssemblyAtList != -1)
                         {
                             string Product = filename.Substring(AssemblyAtList + 1, filename.Length - AssemblyAtList - 1);
                             foreach (string t in m_CreoSpecialfileType1)
@@ -207,10 +205,8 @@ namespace Creo文件整理
                                         }
                                         else
                                         {
-                                            // A read-only file that may not be touched ends the
-                                            // whole rename pass for this folder, so later files
-                                            // are not renamed either.
-                                            return;
+                                            // A read-only file that may not be touched is skipped.
+                                            break;
                                         }
                                     }
                                     try
@@ -260,9 +256,9 @@ namespace Creo文件整理
                         }
                         else
                         {
-                            // When the older file is read-only and protected, returning here
-                            // leaves maxVersion and maxIndex unchanged, so the newer file i is not
-                            // recorded as the best version.
+                            // The protected older file stays, and file i becomes the best version.
+                            maxVersion = nowVersion;
+                            maxIndex = i;
                             return;
                         }
                     }
