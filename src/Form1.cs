@@ -353,7 +353,7 @@ namespace Creo文件整理
             string str = "执行完成";
 
             //删除Inventor旧文件夹
-            if (CB_EmptyFolder.Checked)
+            if (CB_Inventor.Checked)
             {
                 Directories.DeleteFolderByName("OldVersions", TB_Folder.Text, CB_Subfolder.Checked, true, ref L_Message);
                 str += "，删除" + Form1.DeleteInventorFolderCount + "个Inventor旧文件夹";
@@ -443,7 +443,7 @@ namespace Creo文件整理
             string str = "执行完成";
 
             //删除Inventor旧文件夹
-            if (CB_EmptyFolder.Checked)
+            if (CB_Inventor.Checked)
             {
                 Directories.DeleteFolderByName("OldVersions", TB_Folder.Text, CB_Subfolder.Checked, true, ref L_Message);
                 str += "，删除" + Form1.DeleteInventorFolderCount + "个Inventor旧文件夹";
@@ -689,7 +689,7 @@ namespace Creo文件整理
                 }
                 if (CB_lsp.Checked == true)
                 {
-                    m_FileType.Add("pbk");
+                    m_FileType.Add("lsp");
                 }
                 if (CB_lst.Checked == true)
                 {
@@ -1890,6 +1890,16 @@ namespace Creo文件整理
             {
                 CB_TY.Checked = false;
             }
+            // Each select-all box is restored before its members, because changing it fires its
+            // handler, which sets every member box.
+            if (mytags[64].IndexOf("是") >= 0)
+            {
+                CB_Creo_QX.Checked = true;
+            }
+            else
+            {
+                CB_Creo_QX.Checked = false;
+            }
             if (mytags[19].IndexOf("是") >= 0)
             {
                 CB_prt1.Checked = true;
@@ -2250,16 +2260,6 @@ namespace Creo文件整理
             {
                 CB_dmp.Checked = false;
             }
-            // The select-all boxes are restored after their members. Changing one fires its
-            // handler and overwrites every member box just read.
-            if (mytags[64].IndexOf("是") >= 0)
-            {
-                CB_Creo_QX.Checked = true;
-            }
-            else
-            {
-                CB_Creo_QX.Checked = false;
-            }
             if (mytags[65].IndexOf("是") >= 0)
             {
                 CB_Creo_Rename.Checked = true;
@@ -2267,6 +2267,14 @@ namespace Creo文件整理
             else
             {
                 CB_Creo_Rename.Checked = false;
+            }
+            if (mytags[73].IndexOf("是") >= 0)
+            {
+                CB_CAD_QX.Checked = true;
+            }
+            else
+            {
+                CB_CAD_QX.Checked = false;
             }
             if (mytags[66].IndexOf("是") >= 0)
             {
@@ -2324,13 +2332,13 @@ namespace Creo文件整理
             {
                 CB_cdc.Checked = false;
             }
-            if (mytags[73].IndexOf("是") >= 0)
+            if (mytags[78].IndexOf("是") >= 0)
             {
-                CB_CAD_QX.Checked = true;
+                CB_TY_QX.Checked = true;
             }
             else
             {
-                CB_CAD_QX.Checked = false;
+                CB_TY_QX.Checked = false;
             }
             if (mytags[74].IndexOf("是") >= 0)
             {
@@ -2363,14 +2371,6 @@ namespace Creo文件整理
             else
             {
                 CB_xml.Checked = false;
-            }
-            if (mytags[78].IndexOf("是") >= 0)
-            {
-                CB_TY_QX.Checked = true;
-            }
-            else
-            {
-                CB_TY_QX.Checked = false;
             }
             // The list is cleared first, so only the saved entries remain.
             LB_ZDY.Items.Clear();
