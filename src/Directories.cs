@@ -278,7 +278,7 @@ namespace Creo文件整理
             //根据文件来源，创建同级文件夹
             string parentPath = Directory.GetParent(sourceFile).FullName;
             //判断文件夹是否属于本来文件夹
-            int FolderIndex = parentPath.LastIndexOf(@"\");
+            int FolderIndex = parentPath.LastIndexOf(Path.DirectorySeparatorChar);
             if (FolderIndex == -1)
             {
                 return;
@@ -287,12 +287,12 @@ namespace Creo文件整理
             { 
                 return;
             }
-            string desPath = parentPath + @"\" + FolderName;
+            string desPath = Path.Combine(parentPath, FolderName);
             if (!Directory.Exists(desPath))
             {
                 Directory.CreateDirectory(desPath);
             }
-            string destFile = desPath + @"\" + fileName;
+            string destFile = Path.Combine(desPath, fileName);
             message.Text = "移动" + sourceFile;
             message.Update();
             if (MoveFile(sourceFile, destFile, overwrite))

@@ -435,7 +435,7 @@ namespace Creo文件整理
             for (int i = 0; i < subfolder.Length; i++)
             {
                 //判断是否为归档目录
-                int last = subfolder[i].LastIndexOf("\\");
+                int last = subfolder[i].LastIndexOf(Path.DirectorySeparatorChar);
                 string foldername = subfolder[i].Substring(last + 1);
                 // The eDrawings folder is not excluded here, unlike in isReorganizeFolder, so it
                 // is still searched for models.
@@ -463,7 +463,7 @@ namespace Creo文件整理
                                 if ((string.Compare(type, "prt", true) == 0 || string.Compare(type, "asm", true) == 0) && string.Compare(sourceFileName, filename.Substring(0, typeIndex), true) == 0)
                                 {
                                     string name = Path.GetFileName(sourceFile);
-                                    string destFile = subfolder[i] + "\\" + name;
+                                    string destFile = Path.Combine(subfolder[i], name);
                                     if (retainSourceFile)
                                     {
                                         message.Text = "复制" + sourceFile;
@@ -491,7 +491,7 @@ namespace Creo文件整理
                             if (string.Compare(sourceFileName, filename.Substring(0, AtList), true) == 0)
                             {
                                 string name = Path.GetFileName(sourceFile);
-                                string destFile = subfolder[i] + "\\" + name;
+                                string destFile = Path.Combine(subfolder[i], name);
                                 if (retainSourceFile)
                                 {
                                     message.Text = "复制" + sourceFile;
@@ -528,7 +528,7 @@ namespace Creo文件整理
         private static bool isReorganizeFolder(string path)
         {
             //判断是否为归档目录
-            int last = path.LastIndexOf("\\");
+            int last = path.LastIndexOf(Path.DirectorySeparatorChar);
             string filename = path.Substring(last + 1);
                     
             if (string.Compare(filename, "pdf", true) == 0 || string.Compare(filename, "dwg", true) == 0 || string.Compare(filename, "stp", true) == 0 || string.Compare(filename, "igs", true) == 0 || string.Compare(filename, "x_t", true) == 0 || string.Compare(filename, "eDrawings", true) == 0 || filename == "Word、Excel、PPT等" || string.Compare(filename, "mcdx", true) == 0)
@@ -549,7 +549,7 @@ namespace Creo文件整理
         /// </summary>
         public static void SubAssemblyFolders(string path, bool parentContainChild, bool retainSourceFile, bool overwrite, int AssemblyLevel, ref Label message)
         {
-            string bomPath = path + @"\BOM_报告.html";
+            string bomPath = Path.Combine(path, "BOM_报告.html");
             if (File.Exists(bomPath) && (AssemblyLevel > 0))
             {
                 AssemblyTree Assebly = ReadBOM(bomPath);
@@ -689,7 +689,7 @@ namespace Creo文件整理
             }
             if (Assembly.level <= AssemblyLevel)
             {
-                curPath = curPath + "\\" + Assembly.fileName;
+                curPath = Path.Combine(curPath, Assembly.fileName);
                 if (!Directory.Exists(curPath))
                 {
                     Directory.CreateDirectory(curPath);
@@ -734,7 +734,7 @@ namespace Creo文件整理
                 }
                     if (string.Compare(validFileName, Assembly.fileName + "." + Assembly.fileType, true) == 0)
                     {
-                        string destFile = curPath + "\\" + name;
+                        string destFile = Path.Combine(curPath, name);
                         CopyFile(t, destFile, overwrite, ref message);
                     }
                     else if (parentContainChild)
@@ -751,7 +751,7 @@ namespace Creo文件整理
                                 // into the parent's folder as well.
                                 if (!(temp.fileType == "asm" && temp.level <= AssemblyLevel))
                                 {
-                                    string destFile = curPath + "\\" + name;
+                                    string destFile = Path.Combine(curPath, name);
                                     CopyFile(t, destFile, overwrite, ref message);
                                     break;
                                 }
@@ -770,7 +770,7 @@ namespace Creo文件整理
             {
                 if (string.Compare(validFileName, td.fileName + "." + td.fileType, true) == 0)
                 {                    
-                    string destFile = curPath + "\\" + Path.GetFileName(file);
+                    string destFile = Path.Combine(curPath, Path.GetFileName(file));
 
                     CopyFile(file, destFile, overwrite, ref message);
                     

@@ -32,7 +32,7 @@ namespace Creo文件整理
             this.label1 = new System.Windows.Forms.Label();
             this.TB_Folder = new System.Windows.Forms.TextBox();
             this.B_Browser = new System.Windows.Forms.Button();
-            this.L_Message = new System.Windows.Forms.Label();
+            this.L_Message = new Creo文件整理.MessageLabel();
             this.CB_ReadOnly = new System.Windows.Forms.CheckBox();
             this.GB_Creo = new System.Windows.Forms.GroupBox();
             this.CB_xpr = new System.Windows.Forms.CheckBox();
@@ -192,7 +192,7 @@ namespace Creo文件整理
             this.L_Message.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.L_Message.Location = new System.Drawing.Point(10, 530);
             this.L_Message.Name = "L_Message";
-            this.L_Message.Size = new System.Drawing.Size(740, 12);
+            this.L_Message.Size = new System.Drawing.Size(740, 16);
             this.L_Message.TabIndex = 5;
             this.L_Message.Text = "正在执行...";
             this.L_Message.TextAlign = System.Drawing.ContentAlignment.MiddleRight;

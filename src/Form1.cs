@@ -2398,7 +2398,8 @@ namespace Creo文件整理
             // run with the window shown, keeps the form open.
             if (this.isMenu == true && CB_Show.Checked == true)
             {
-                Application.Exit();
+                // Posted, so that it runs after Form1_Load has returned.
+                BeginInvoke(new MethodInvoker(Application.Exit));
             }
         }
     }

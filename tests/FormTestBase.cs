@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -103,6 +104,26 @@ namespace Creo文件整理.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 File.WriteAllText(path, name);
             }
+        }
+
+        /// <summary>
+        /// The models of an assembly TOP that holds SUB1 and its own part P0, where SUB1 holds P1
+        /// and SUB2, and SUB2 holds P2; and its BOM_报告.html in the layout that ReadBOM reads: a row
+        /// marked '子装配' or '零件', its link two lines below, rows five lines apart, ended by
+        /// BOM_REPORT_SUMMERY.
+        /// </summary>
+        protected void WriteTopAssembly()
+        {
+            StringBuilder bom = new StringBuilder("<html>\n");
+            foreach (string row in new string[] { "TOP 子装配 SUB1", "TOP 零件 P0", "SUB1 零件 P1", "SUB1 子装配 SUB2", "SUB2 零件 P2" })
+            {
+                string[] parts = row.Split(' ');
+                bom.Append("<tr><td class='" + parts[1] + "'>\n<td>\n<a href=\"bom?oid=" + parts[0] + ".asm&item=" + parts[2]
+                    + "\">" + parts[2] + "</div>\n</td>\n</tr>\n");
+            }
+            bom.Append("BOM_REPORT_SUMMERY\n</html>\n");
+            File.WriteAllText(Path.Combine(Work, "BOM_报告.html"), bom.ToString());
+            Touch("top.asm.1", "sub1.asm.2", "sub2.asm.1", "p0.prt.1", "p1.prt.3", "p2.prt.1");
         }
 
         /// <summary>

@@ -1,0 +1,67 @@
+using System.IO;
+using NUnit.Framework;
+
+namespace Creo文件整理.Tests
+{
+    [TestFixture]
+    public class ArchiveTests : FormTestBase
+    {
+        [Test]
+        public void Job8_SubAssemblyFoldersFromTheBomReport()
+        {
+            WriteTopAssembly();
+            Form1 form = Launch();
+            Box(form, "CB_SubAssemblyFolders").Checked = true;
+            Box(form, "CB_RetainSubParts").Checked = false;
+            Start(form, Work);
+            CollectionAssert.AreEqual(new string[] { "BOM_报告.html", "SUB1/SUB2/p2.prt.1", "SUB1/SUB2/sub2.asm.1",
+                "SUB1/p1.prt.3", "SUB1/p2.prt.1", "SUB1/sub1.asm.2", "SUB1/sub2.asm.1", "p0.prt.1", "top.asm.1" }, Files());
+            StringAssert.Contains("移动6个文件", Message(form));
+        }
+
+        [Test]
+        public void Job9_DrawingsGoToTheFoldersOfTheirModels()
+        {
+            Touch("p1.drw.2", "SUB1/p1.prt.1", "SUB1/x.asm.1");
+            Form1 form = Launch();
+            Box(form, "CB_MoveDrawingFiles").Checked = true;
+            Box(form, "CB_RetainDrawing").Checked = true;
+            Start(form, Work);
+            CollectionAssert.AreEqual(new string[] { "SUB1/p1.drw.2", "SUB1/p1.prt.1", "SUB1/x.asm.1", "p1.drw.2" }, Files());
+            StringAssert.Contains("复制1个工程图", Message(form));
+
+            Box(form, "CB_RetainDrawing").Checked = false;
+            Start(form, Work);
+            CollectionAssert.AreEqual(new string[] { "SUB1/p1.drw.2", "SUB1/p1.prt.1", "SUB1/x.asm.1" }, Files());
+            StringAssert.Contains("移动1个工程图", Message(form));
+        }
+
+        [Test]
+        public void Job10_FilesAreSortedIntoFoldersOfTheirType()
+        {
+            Touch("a.pdf", "b.DWG", "c.docx", "sub/d.pdf", "e.prt");
+            Form1 form = Launch();
+            Box(form, "CB_Reorganize").Checked = true;
+            string[] sorted = { "Word、Excel、PPT等/c.docx", "dwg/b.DWG", "e.prt", "pdf/a.pdf", "sub/pdf/d.pdf" };
+            Start(form, Work);
+            CollectionAssert.AreEqual(sorted, Files());
+            StringAssert.Contains("分类4个文件", Message(form));
+
+            Start(form, Work);
+            CollectionAssert.AreEqual(sorted, Files());
+        }
+
+        [Test]
+        public void AStartOnThousandsOfNumberedFilesRunsToTheEnd()
+        {
+            for (int i = 0; i < 1500; i++)
+            {
+                Touch("m" + i + ".prt.1", "m" + i + ".prt.2", "m" + i + ".prt.3");
+            }
+            Form1 form = Launch();
+            Start(form, Work);
+            StringAssert.Contains("清理3000个文件", Message(form));
+            Assert.AreEqual(1500, Files().Length);
+        }
+    }
+}
