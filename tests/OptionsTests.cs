@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -54,6 +55,35 @@ namespace Creo文件整理.Tests
             Assert.IsTrue(Control<Button>(form, "B_Start").Visible);
             Assert.IsFalse(Control<Button>(form, "B_Pause").Visible);
             Assert.AreEqual(1, Files().Length);
+        }
+
+        [Test]
+        public void Job12_PauseAndContinueARun()
+        {
+            for (int i = 0; i < 1500; i++)
+            {
+                Touch("m" + i + ".prt.1", "m" + i + ".prt.2", "m" + i + ".prt.3");
+            }
+            Form1 form = Launch();
+            Control<TextBox>(form, "TB_Folder").Text = Work;
+            Press(form, "B_Start");
+            Press(form, "B_Pause");
+            Assert.IsTrue(Control<Button>(form, "B_Continue").Visible);
+            Assert.IsFalse(Control<Button>(form, "B_Pause").Visible);
+            int left = Files().Length;
+            Assert.Greater(left, 1500);
+            for (int i = 0; i < 30; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.AreEqual(left, Files().Length);
+
+            Press(form, "B_Continue");
+            Assert.IsTrue(Control<Button>(form, "B_Pause").Visible);
+            WaitUntil(() => Control<Button>(form, "B_Start").Visible);
+            StringAssert.Contains("清理3000个文件", Message(form));
+            Assert.AreEqual(1500, Files().Length);
         }
 
         [Test]
