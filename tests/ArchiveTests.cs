@@ -50,18 +50,5 @@ namespace Creo文件整理.Tests
             Start(form, Work);
             CollectionAssert.AreEqual(sorted, Files());
         }
-
-        [Test]
-        public void AStartOnThousandsOfNumberedFilesRunsToTheEnd()
-        {
-            for (int i = 0; i < 1500; i++)
-            {
-                Touch("m" + i + ".prt.1", "m" + i + ".prt.2", "m" + i + ".prt.3");
-            }
-            Form1 form = Launch();
-            Start(form, Work);
-            StringAssert.Contains("清理3000个文件", Message(form));
-            Assert.AreEqual(1500, Files().Length);
-        }
     }
 }

@@ -57,6 +57,10 @@ namespace Creo文件整理.Tests
             Assert.AreEqual(1, Files().Length);
         }
 
+        /// <summary>
+        /// Also the run on thousands of numbered files that the worker thread's message line used
+        /// to break under Mono.
+        /// </summary>
         [Test]
         public void Job12_PauseAndContinueARun()
         {
