@@ -102,6 +102,7 @@ namespace Creo文件整理
             this.Name = "注册";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "注册";
+            this.TopMost = true;
             this.ResumeLayout(false);
             this.PerformLayout();
 
