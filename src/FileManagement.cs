@@ -545,7 +545,7 @@ namespace Creo文件整理
         /// <summary>
         /// The tree is built only when BOM_报告.html sits in path and AssemblyLevel is above zero.
         /// Each top-level sub-assembly gets its own folder tree. When source files are not kept,
-        /// the copied originals are then deleted.
+        /// the originals that were copied are then deleted.
         /// </summary>
         public static void SubAssemblyFolders(string path, bool parentContainChild, bool retainSourceFile, bool overwrite, int AssemblyLevel, ref Label message)
         {
@@ -559,6 +559,7 @@ namespace Creo文件整理
                 {
                     return;
                 }
+                copiedFiles.Clear();
                 foreach (AssemblyTree t in Assebly.child)
                 {
                     if (t.fileType == "asm")
@@ -748,8 +749,8 @@ namespace Creo文件整理
                             if (string.Compare(validFileName, temp.fileName + "." + temp.fileType, true) == 0)
                             {
                                 // Sub-assemblies that will get their own folder are not copied
-                                // into the parent's folder as well.
-                                if (!(temp.fileType == "asm" && temp.level <= AssemblyLevel))
+                                // into the parent's folder as well; one with no children gets none.
+                                if (!(temp.fileType == "asm" && temp.level <= AssemblyLevel && temp.child.Count != 0))
                                 {
                                     string destFile = Path.Combine(curPath, name);
                                     CopyFile(t, destFile, overwrite, ref message);
@@ -793,11 +794,17 @@ namespace Creo文件整理
             if (Directories.CopyFile(sourceFile, destFile, overwrite))
             {
                 Form1.MoveFilesCount += 1;
+                copiedFiles.Add(sourceFile);
             }
         }
         /// <summary>
-        /// Only prt and asm files that subAssembly reports as belonging to a sub-assembly are
-        /// deleted. The top assembly's own file and unlisted files remain.
+        /// 已复制成功的源文件，只有这些源文件可被删除
+        /// </summary>
+        private static List<string> copiedFiles = new List<string>();
+        /// <summary>
+        /// Only prt and asm files that subAssembly reports as belonging to a sub-assembly, and that
+        /// were copied, are deleted. The top assembly's own file and unlisted files remain, and so
+        /// does a file that cannot be deleted.
         /// </summary>
         private static void DeleteSourceFile(string path, AssemblyTree Assembly, ref Label message)
         {
@@ -835,12 +842,17 @@ namespace Creo文件整理
                         isSubAssembly = false;
                         subAssembly(validFileName, version, Assembly);
 
-                        if (isSubAssembly)
+                        if (isSubAssembly && copiedFiles.Contains(t))
                         {
-                            
-                            message.Text = "删除" + t;
-                            message.Update();
-                            new FileInfo(t).Delete();
+                            try
+                            {
+                                message.Text = "删除" + t;
+                                message.Update();
+                                new FileInfo(t).Delete();
+                            }
+                            catch
+                            {
+                            }
                         }
                     }
                 }

@@ -428,10 +428,14 @@ namespace Creo文件整理
             // A direct Update is needed because on the menu path the UI thread is busy and does
             // not repaint by itself.
             L_Message.Update();
-            // Restores Start as the only visible button so another run can begin.
-            B_Start.Visible = true;
-            B_Pause.Visible = false;
-            B_Continue.Visible = false;
+            // Restores Start as the only visible button so another run can begin. The worker
+            // thread hands this to the window's thread.
+            Invoke(new MethodInvoker(delegate
+            {
+                B_Start.Visible = true;
+                B_Pause.Visible = false;
+                B_Continue.Visible = false;
+            }));
         }
 
         /// <summary>

@@ -20,6 +20,24 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
+        public void Job8_OnlyCopiedModelsAreDeletedFromTheFolder()
+        {
+            // SUB3 and SUB4 have no children, so they get no folder of their own; p1.prt.3 is
+            // already in SUB1 and may not be overwritten.
+            WriteTopAssembly("TOP 子装配 SUB3", "SUB1 子装配 SUB4");
+            Touch("sub3.asm.1", "sub4.asm.1", "SUB1/p1.prt.3");
+            Form1 form = Launch();
+            Box(form, "CB_SubAssemblyFolders").Checked = true;
+            Box(form, "CB_ParentContainChild").Checked = false;
+            Box(form, "CB_RetainSubParts").Checked = false;
+            Box(form, "CB_OverwriteSubParts").Checked = false;
+            Start(form, Work);
+            CollectionAssert.AreEqual(new string[] { "BOM_报告.html", "SUB1/SUB2/p2.prt.1", "SUB1/SUB2/sub2.asm.1", "SUB1/p1.prt.3",
+                "SUB1/sub1.asm.2", "SUB1/sub4.asm.1", "p0.prt.1", "p1.prt.3", "sub3.asm.1", "top.asm.1" }, Files());
+            StringAssert.Contains("移动4个文件", Message(form));
+        }
+
+        [Test]
         public void Job9_DrawingsGoToTheFoldersOfTheirModels()
         {
             Touch("p1.drw.2", "SUB1/p1.prt.1", "SUB1/x.asm.1");

@@ -110,12 +110,14 @@ namespace Creo文件整理.Tests
         /// The models of an assembly TOP that holds SUB1 and its own part P0, where SUB1 holds P1
         /// and SUB2, and SUB2 holds P2; and its BOM_报告.html in the layout that ReadBOM reads: a row
         /// marked '子装配' or '零件', its link two lines below, rows five lines apart, ended by
-        /// BOM_REPORT_SUMMERY.
+        /// BOM_REPORT_SUMMERY. More rows, such as "TOP 子装配 SUB3", follow these.
         /// </summary>
-        protected void WriteTopAssembly()
+        protected void WriteTopAssembly(params string[] moreRows)
         {
             StringBuilder bom = new StringBuilder("<html>\n");
-            foreach (string row in new string[] { "TOP 子装配 SUB1", "TOP 零件 P0", "SUB1 零件 P1", "SUB1 子装配 SUB2", "SUB2 零件 P2" })
+            List<string> rows = new List<string> { "TOP 子装配 SUB1", "TOP 零件 P0", "SUB1 零件 P1", "SUB1 子装配 SUB2", "SUB2 零件 P2" };
+            rows.AddRange(moreRows);
+            foreach (string row in rows)
             {
                 string[] parts = row.Split(' ');
                 bom.Append("<tr><td class='" + parts[1] + "'>\n<td>\n<a href=\"bom?oid=" + parts[0] + ".asm&item=" + parts[2]
