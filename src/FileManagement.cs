@@ -800,7 +800,7 @@ namespace Creo文件整理
         /// <summary>
         /// 已复制成功的源文件，只有这些源文件可被删除
         /// </summary>
-        private static List<string> copiedFiles = new List<string>();
+        private static HashSet<string> copiedFiles = new HashSet<string>();
         /// <summary>
         /// Only prt and asm files that subAssembly reports as belonging to a sub-assembly, and that
         /// were copied, are deleted. The top assembly's own file and unlisted files remain, and so
