@@ -38,7 +38,7 @@ namespace Creo文件整理
         }
         public void Run()
         {            
-            DeleteUselessFiles2();      
+            DeleteUselessFiles();      
             string[] subfolder = Directories.GetSubDirectories(m_Path);
             int subLength = subfolder.Length;
             if (m_subDirectories)
@@ -50,7 +50,7 @@ namespace Creo文件整理
                 }                
             }
         }
-        private void DeleteUselessFiles1(string[] files)
+        private void DeleteOldVersions(string[] files)
         {
             // With fewer than two files there can be no older duplicate to remove.
             if (files.Length < 2)
@@ -66,14 +66,14 @@ namespace Creo文件整理
             for (int i = 0; i < FilesCounte; i++)
             {
                 string tempname = Path.GetFileName(files[i]);
-                int AtList = tempname.LastIndexOf(".");
-                if (AtList == -1)
+                int dotIndex = tempname.LastIndexOf(".");
+                if (dotIndex == -1)
                 {
                     continue;
                 }
-                string filename = tempname.Substring(0, AtList);
-                string Insion = tempname.Substring(AtList + 1, tempname.Length - AtList - 1);
-                if (FilesNameComparer.IsInteger(Insion))
+                string filename = tempname.Substring(0, dotIndex);
+                string version = tempname.Substring(dotIndex + 1, tempname.Length - dotIndex - 1);
+                if (FilesNameComparer.IsInteger(version))
                 {
                     if (tempFilename != filename)
                     {
@@ -106,10 +106,10 @@ namespace Creo文件整理
         /// extension is in the other list. The second pass, if enabled, renames each surviving
         /// type-1 file to version 1.
         /// </summary>
-        private void DeleteUselessFiles2()
+        private void DeleteUselessFiles()
         {
             string[] files = Directories.GetFiles(m_Path);
-            // Same-name versions must sit together, newest first, as in DeleteUselessFiles1.
+            // Same-name versions must sit together, newest first, as in DeleteOldVersions.
             Array.Sort(files, new FilesNameComparer());
 
             // These three values track the best version seen so far for the current base name.
@@ -123,19 +123,19 @@ namespace Creo文件整理
             for (int i = 0; i < FilesCounte; i++)
             {
                 string tempname = Path.GetFileName(files[i]);
-                int AtList = tempname.LastIndexOf(".");
-                if (AtList == -1)
+                int dotIndex = tempname.LastIndexOf(".");
+                if (dotIndex == -1)
                 {
                     continue;
                 }
-                string filename = tempname.Substring(0, AtList);
-                string version = tempname.Substring(AtList + 1);
+                string filename = tempname.Substring(0, dotIndex);
+                string version = tempname.Substring(dotIndex + 1);
                 if (FilesNameComparer.IsInteger(version))
                 {
-                    int AssemblyAtList = filename.LastIndexOf(".");
-                    if (AssemblyAtList != -1)
+                    int typeIndex = filename.LastIndexOf(".");
+                    if (typeIndex != -1)
                     {
-                        string extensions = filename.Substring(AssemblyAtList + 1);
+                        string extensions = filename.Substring(typeIndex + 1);
                         bool find = false;
                         foreach (string t in m_CreoSpecialfileType1)
                         {
@@ -179,22 +179,22 @@ namespace Creo文件整理
                 for (int i = 0; i < FilesCounte; i++)
                 {
                     string tempname = Path.GetFileName(files[i]);
-                    int AtList = tempname.LastIndexOf(".");
-                    if (AtList == -1)
+                    int dotIndex = tempname.LastIndexOf(".");
+                    if (dotIndex == -1)
                     {
                         continue;
                     }
-                    string filename = tempname.Substring(0, AtList);
-                    string version = tempname.Substring(AtList + 1, tempname.Length - AtList - 1);
+                    string filename = tempname.Substring(0, dotIndex);
+                    string version = tempname.Substring(dotIndex + 1, tempname.Length - dotIndex - 1);
                     if (FilesNameComparer.IsInteger(version))
                     {
-                        int AssemblyAtList = filename.LastIndexOf(".");
-                        if (AssemblyAtList != -1)
+                        int typeIndex = filename.LastIndexOf(".");
+                        if (typeIndex != -1)
                         {
-                            string Product = filename.Substring(AssemblyAtList + 1, filename.Length - AssemblyAtList - 1);
+                            string extensions = filename.Substring(typeIndex + 1, filename.Length - typeIndex - 1);
                             foreach (string t in m_CreoSpecialfileType1)
                             {
-                                if ((string.Compare(Product, t, true) == 0)&&version!="1")
+                                if ((string.Compare(extensions, t, true) == 0)&&version!="1")
                                 {
                                     FileInfo temp = new FileInfo(files[i]);
                                     if (temp.IsReadOnly)
@@ -395,13 +395,13 @@ namespace Creo文件整理
             for (int i = 0; i < FilesCounte; i++)
             {
                 string tempname = Path.GetFileName(arrFile[i]);
-                int AtList = tempname.LastIndexOf(".");
-                if (AtList == -1)
+                int dotIndex = tempname.LastIndexOf(".");
+                if (dotIndex == -1)
                 {
                     continue;
                 }
-                string filename = tempname.Substring(0, AtList);
-                string version = tempname.Substring(AtList + 1);
+                string filename = tempname.Substring(0, dotIndex);
+                string version = tempname.Substring(dotIndex + 1);
                 //判断是否文件是否带版本
                 if (FilesNameComparer.IsInteger(version))
                 {
@@ -419,7 +419,7 @@ namespace Creo文件整理
                 else if(string.Compare(version, "drw", true) == 0)
                 {
                     // An unnumbered drawing name.drw gives base name "name".
-                    MoveFileToSubFolder(arrFile[i], filename.Substring(0, AtList), path, retainSourceFile, overwrite, ref message);
+                    MoveFileToSubFolder(arrFile[i], filename.Substring(0, dotIndex), path, retainSourceFile, overwrite, ref message);
                 }
             }
 
@@ -446,13 +446,13 @@ namespace Creo文件整理
                     for (int j = 0; j < FilesCounte; j++)
                     {
                         string tempname = Path.GetFileName(arrFile[j]);
-                        int AtList = tempname.LastIndexOf(".");
-                        if (AtList == -1)
+                        int dotIndex = tempname.LastIndexOf(".");
+                        if (dotIndex == -1)
                         {
                             continue;
                         }
-                        string filename = tempname.Substring(0, AtList);
-                        string version = tempname.Substring(AtList + 1);
+                        string filename = tempname.Substring(0, dotIndex);
+                        string version = tempname.Substring(dotIndex + 1);
                         //判断是否文件是否带版本
                         if (FilesNameComparer.IsInteger(version))
                         {
@@ -488,7 +488,7 @@ namespace Creo文件整理
                         }
                         else if (string.Compare(version, "prt", true) == 0 || string.Compare(version, "asm", true) == 0)
                         {
-                            if (string.Compare(sourceFileName, filename.Substring(0, AtList), true) == 0)
+                            if (string.Compare(sourceFileName, filename.Substring(0, dotIndex), true) == 0)
                             {
                                 string name = Path.GetFileName(sourceFile);
                                 string destFile = Path.Combine(subfolder[i], name);
@@ -552,15 +552,15 @@ namespace Creo文件整理
             string bomPath = Path.Combine(path, "BOM_报告.html");
             if (File.Exists(bomPath) && (AssemblyLevel > 0))
             {
-                AssemblyTree Assebly = ReadBOM(bomPath);
+                AssemblyTree Assembly = ReadBOM(bomPath);
                 // A null fileName is the sentinel that ReadBOM returns when the report had no part
                 // or sub-assembly rows.
-                if (Assebly.fileName == null)
+                if (Assembly.fileName == null)
                 {
                     return;
                 }
                 copiedFiles.Clear();
-                foreach (AssemblyTree t in Assebly.child)
+                foreach (AssemblyTree t in Assembly.child)
                 {
                     if (t.fileType == "asm")
                     {
@@ -569,7 +569,7 @@ namespace Creo文件整理
                 }
                 if (!retainSourceFile)
                 {
-                    DeleteSourceFile(path, Assebly,ref message);
+                    DeleteSourceFile(path, Assembly,ref message);
                 }
             }
         }
@@ -633,14 +633,14 @@ namespace Creo文件整理
             }
             // The parent of the first row is taken to be the top assembly at level 0.
             AssemblyTree Assembly = new AssemblyTree(filelist[0].Substring(0, index),"总装配",0,null);
-            creatAssemblyTree(Assembly, ref filelist);
+            createAssemblyTree(Assembly, ref filelist);
             return Assembly;
         }
         /// <summary>
         /// Every flattened row is scanned again for each assembly node, so the cost grows with rows
         /// times sub-assemblies. Recursion follows only "asm" children.
         /// </summary>
-        private static void creatAssemblyTree(AssemblyTree Assembly, ref List<string> BOM)
+        private static void createAssemblyTree(AssemblyTree Assembly, ref List<string> BOM)
         {
             foreach (string t in BOM)
             {
@@ -673,7 +673,7 @@ namespace Creo文件整理
             {
                 if (t.fileType == "asm")
                 {
-                    creatAssemblyTree(t, ref BOM);
+                    createAssemblyTree(t, ref BOM);
                 }
             }
         }
@@ -819,9 +819,9 @@ namespace Creo文件整理
                     continue;
                 }
                 string Filename = name.Substring(0, index);
-                string version = name.Substring(index+1);
+                string extension = name.Substring(index+1);
                 string validFileName;
-                if (FilesNameComparer.IsInteger(version))
+                if (FilesNameComparer.IsInteger(extension))
                 {
                     validFileName = Filename;
                 }
@@ -834,13 +834,13 @@ namespace Creo文件整理
                 index = validFileName.LastIndexOf(".");
                 if (index != -1)
                 {
-                    version = validFileName.Substring(index + 1);
-                    if (string.Compare(version, "prt", true) == 0 || string.Compare(version, "asm", true) == 0)
+                    extension = validFileName.Substring(index + 1);
+                    if (string.Compare(extension, "prt", true) == 0 || string.Compare(extension, "asm", true) == 0)
                     {
                         // The static flag has to be reset before each search because subAssembly
                         // only ever sets it to true.
                         isSubAssembly = false;
-                        subAssembly(validFileName, version, Assembly);
+                        subAssembly(validFileName, extension, Assembly);
 
                         if (isSubAssembly && copiedFiles.Contains(t))
                         {
@@ -867,13 +867,13 @@ namespace Creo文件整理
         /// Level-1 children count only when they are asm files of that name, because direct parts
         /// of the top assembly stay in place. Any deeper node with a matching name counts.
         /// </summary>
-        private static void subAssembly(string fileName, string version, AssemblyTree Assembly)
+        private static void subAssembly(string fileName, string fileType, AssemblyTree Assembly)
         {          
             foreach (AssemblyTree node in Assembly.child)
             {
                 if (node.level == 1)
                 {
-                    if (string.Compare(version, "asm", true) == 0)
+                    if (string.Compare(fileType, "asm", true) == 0)
                     {
                         if (string.Compare(fileName, node.fileName + "." + node.fileType, true) == 0)
                         {
@@ -894,7 +894,7 @@ namespace Creo文件整理
             {
                 if (node.fileType == "asm")
                 {
-                    subAssembly(fileName, version, node);                    
+                    subAssembly(fileName, fileType, node);                    
                     if (isSubAssembly)
                     {
                         return;
