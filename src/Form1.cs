@@ -13,7 +13,7 @@ namespace Creo文件整理
     public partial class Form1 : Form
     {
         #region 注册验证
-        Thread thread1;
+        Thread workThread;
         //注册验证
         public static string AppName = "FileManagement";
         public static string AppFilePath = @"D:\Program Files\" + AppName;
@@ -221,7 +221,7 @@ namespace Creo文件整理
                     {
                         this.WindowState = FormWindowState.Minimized;
                     }
-                    // The menu path runs the work on the UI thread itself, not on thread1. Pause
+                    // The menu path runs the work on the UI thread itself, not on workThread. Pause
                     // and Continue have no thread to act on here.
                     StartA();
                 }
@@ -286,11 +286,11 @@ namespace Creo文件整理
                 // The filter lists are built from the checkboxes here on the UI thread, before the
                 // worker reads them.
                 Collection();
-                thread1 = new Thread(StartWorkA);
+                workThread = new Thread(StartWorkA);
                 // A background thread does not keep the process alive, so closing the form ends
                 // the work as well.
-                thread1.IsBackground = true;
-                thread1.Start();
+                workThread.IsBackground = true;
+                workThread.Start();
             }
             else
             {
@@ -369,8 +369,8 @@ namespace Creo文件整理
             }
 
             //清理Creo
-            FileManagement myP = new FileManagement(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_FileType, TB_Folder.Text, CB_Creo_Rename.Checked, CB_Subfolder.Checked, CB_ReadOnly.Checked, ref L_Message);
-            myP.Run();
+            FileManagement fileManagement = new FileManagement(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_FileType, TB_Folder.Text, CB_Creo_Rename.Checked, CB_Subfolder.Checked, CB_ReadOnly.Checked, ref L_Message);
+            fileManagement.Run();
             str += "，清理" + FileManagement.m_deleteCount + "个文件";
             FileManagement.m_deleteCount = 0;
             if (CB_Creo_Rename.Checked)
@@ -463,8 +463,8 @@ namespace Creo文件整理
             }
 
             //清理Creo
-            FileManagement myP = new FileManagement(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_FileType, TB_Folder.Text, CB_Creo_Rename.Checked, CB_Subfolder.Checked, CB_ReadOnly.Checked, ref L_Message);
-            myP.Run();
+            FileManagement fileManagement = new FileManagement(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_FileType, TB_Folder.Text, CB_Creo_Rename.Checked, CB_Subfolder.Checked, CB_ReadOnly.Checked, ref L_Message);
+            fileManagement.Run();
             str += "，清理" + FileManagement.m_deleteCount + "个文件";
             FileManagement.m_deleteCount = 0;
             if (CB_Creo_Rename.Checked)
@@ -495,9 +495,9 @@ namespace Creo文件整理
         /// </summary>
         void B_Pause_Click(object sender, EventArgs e)
         {
-            // This pauses thread1 wherever it currently is. Pause is visible only while a run
+            // This pauses workThread wherever it currently is. Pause is visible only while a run
             // started from B_Start is in progress.
-            thread1.Suspend();
+            workThread.Suspend();
             B_Start.Visible = false;
             B_Pause.Visible = false;
             B_Continue.Visible = true;
@@ -509,7 +509,7 @@ namespace Creo文件整理
         void B_Continue_Click(object sender, EventArgs e)
         {
             // This resumes a thread paused by B_Pause. Continue is visible only after a pause.
-            thread1.Resume();
+            workThread.Resume();
             B_Start.Visible = false;
             B_Pause.Visible = true;
             B_Continue.Visible = false;
