@@ -40,10 +40,9 @@ namespace Creo文件整理
         {            
             DeleteUselessFiles();      
             string[] subfolder = Directories.GetSubDirectories(m_Path);
-            int subLength = subfolder.Length;
             if (m_subDirectories)
             {                
-                for (int i = 0; i < subLength; i++)
+                for (int i = 0; i < subfolder.Length; i++)
                 {
                     FileManagement fc = new FileManagement(ref m_CreoSpecialfileType1, ref m_CreoSpecialfileType2, ref m_otherFileType, subfolder[i], m_Creo_Rename, m_subDirectories, m_deleteReadOnly,ref m_Message);
                     fc.Run();
@@ -62,8 +61,7 @@ namespace Creo文件整理
             // FilesNameComparer's ordering is what this relies on.
             Array.Sort(files, new FilesNameComparer());
             string tempFilename = "";
-            int FilesCounte = files.Length;
-            for (int i = 0; i < FilesCounte; i++)
+            for (int i = 0; i < files.Length; i++)
             {
                 string tempname = Path.GetFileName(files[i]);
                 int dotIndex = tempname.LastIndexOf(".");
@@ -119,8 +117,7 @@ namespace Creo文件整理
             int maxVersion = -1;
             int maxIndex = -1;
 
-            int FilesCounte = files.Length;
-            for (int i = 0; i < FilesCounte; i++)
+            for (int i = 0; i < files.Length; i++)
             {
                 string tempname = Path.GetFileName(files[i]);
                 int dotIndex = tempname.LastIndexOf(".");
@@ -175,8 +172,7 @@ namespace Creo文件整理
                 {
                     return;
                 }
-                FilesCounte = files.Length;
-                for (int i = 0; i < FilesCounte; i++)
+                for (int i = 0; i < files.Length; i++)
                 {
                     string tempname = Path.GetFileName(files[i]);
                     int dotIndex = tempname.LastIndexOf(".");
@@ -391,8 +387,7 @@ namespace Creo文件整理
         private static void MoveDrawingFile(string path,bool retainSourceFile,bool overwrite,ref Label message)
         {
             string[] arrFile = Directories.GetFiles(path);
-            int FilesCounte = arrFile.Length;
-            for (int i = 0; i < FilesCounte; i++)
+            for (int i = 0; i < arrFile.Length; i++)
             {
                 string tempname = Path.GetFileName(arrFile[i]);
                 int dotIndex = tempname.LastIndexOf(".");
@@ -442,8 +437,7 @@ namespace Creo文件整理
                 if (string.Compare(foldername, "pdf", true) != 0 && string.Compare(foldername, "dwg", true) != 0 && string.Compare(foldername, "stp", true) != 0 && string.Compare(foldername, "igs", true) != 0 && string.Compare(foldername, "x_t", true) != 0 && foldername != "Word、Excel、PPT等" && string.Compare(foldername, "mcdx", true) != 0)
                 {
                     string[] arrFile = Directories.GetFiles(subfolder[i]);
-                    int FilesCounte = arrFile.Length;
-                    for (int j = 0; j < FilesCounte; j++)
+                    for (int j = 0; j < arrFile.Length; j++)
                     {
                         string tempname = Path.GetFileName(arrFile[j]);
                         int dotIndex = tempname.LastIndexOf(".");
@@ -584,8 +578,7 @@ namespace Creo文件整理
         {
             string[] fileInfos = File.ReadAllLines(path);
             List<string> filelist = new List<string>();
-            int cycle = fileInfos.Length;
-            for (int i = 0;i<cycle;i++)
+            for (int i = 0;i<fileInfos.Length;i++)
             {
                 if (fileInfos[i].IndexOf("BOM_REPORT_SUMMERY") != -1)
                 {

@@ -1700,11 +1700,9 @@ namespace Creo文件整理
             }
             // Custom extensions take up every line after the fixed flags, one per line. There is
             // no count line, because the reader takes everything from line 79 to the end.
-            string strName;
             for (int i = 0; i < LB_ZDY.Items.Count; i++)
             {
-                strName = LB_ZDY.Items[i].ToString();
-                str = str + strName + Environment.NewLine;
+                str = str + LB_ZDY.Items[i].ToString() + Environment.NewLine;
             }
             string set_file = Form1.AppFilePath + @"\set.txt";
             //创建目录
