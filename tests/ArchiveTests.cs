@@ -7,7 +7,7 @@ namespace Creo文件整理.Tests
     public class ArchiveTests : FormTestBase
     {
         [Test]
-        public void Job8_SubAssemblyFoldersFromTheBomReport()
+        public void SubAssemblyFoldersFromTheBomReport()
         {
             WriteTopAssembly();
             Form1 form = Launch();
@@ -20,7 +20,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job8_OnlyCopiedModelsAreDeletedFromTheFolder()
+        public void OnlyCopiedModelsAreDeletedFromTheFolder()
         {
             // SUB3 and SUB4 have no children, so they get no folder of their own; p1.prt.3 is
             // already in SUB1 and may not be overwritten.
@@ -38,7 +38,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job9_DrawingsGoToTheFoldersOfTheirModels()
+        public void DrawingsGoToTheFoldersOfTheirModels()
         {
             Touch("p1.drw.2", "SUB1/p1.prt.1", "SUB1/x.asm.1");
             Form1 form = Launch();
@@ -55,7 +55,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job10_FilesAreSortedIntoFoldersOfTheirType()
+        public void FilesAreSortedIntoFoldersOfTheirType()
         {
             Touch("a.pdf", "b.DWG", "c.docx", "sub/d.pdf", "e.prt");
             Form1 form = Launch();

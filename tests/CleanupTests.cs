@@ -7,7 +7,7 @@ namespace Creo文件整理.Tests
     public class CleanupTests : FormTestBase
     {
         [Test]
-        public void Job4_KeepsTheHighestVersionAndDeletesTemporaryFiles()
+        public void KeepsTheHighestVersionAndDeletesTemporaryFiles()
         {
             Touch("part.prt.2", "gear.prt.7", "part.prt.10", "top.asm.1", "part.prt.1", "top.asm.4",
                 "x.txt.1", "x.txt.2", "model.out", "model.tmp", "model.xml", "part.prt", "notes.doc",
@@ -28,7 +28,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job5_TheNewestVersionIsRenamedToOne()
+        public void TheNewestVersionIsRenamedToOne()
         {
             Touch("part.prt.3", "part.prt.12", "top.asm.4", "prt.5");
             Form1 form = Launch();

@@ -33,7 +33,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job16_RunAOnAFileRunsOnItsFolder()
+        public void RunAOnAFileRunsOnItsFolder()
         {
             WriteTopAssembly();
             Touch("p1.prt.2");
@@ -43,7 +43,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job17_RunBCleansWithoutSubAssemblyFolders()
+        public void RunBCleansWithoutSubAssemblyFolders()
         {
             WriteTopAssembly();
             Touch("p1.prt.2");

@@ -10,7 +10,7 @@ namespace Creo文件整理.Tests
     public class OptionsTests : FormTestBase
     {
         [Test]
-        public void Job6_OldVersionsFoldersFollowTheInventorBox()
+        public void OldVersionsFoldersFollowTheInventorBox()
         {
             Touch("OldVersions/a.ipt", "sub/OldVersions/b.iam", "sub/b.iam");
             Form1 form = Launch();
@@ -27,7 +27,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job7_EmptyFoldersAreDeleted()
+        public void EmptyFoldersAreDeleted()
         {
             Touch("full/f.doc");
             Directory.CreateDirectory(Path.Combine(Work, "a/b/c"));
@@ -44,7 +44,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job11_AFolderThatDoesNotExistIsRefused()
+        public void AFolderThatDoesNotExistIsRefused()
         {
             Touch("model.out");
             Form1 form = Launch();
@@ -62,7 +62,7 @@ namespace Creo文件整理.Tests
         /// to break under Mono.
         /// </summary>
         [Test]
-        public void Job12_PauseAndContinueARun()
+        public void PauseAndContinueARun()
         {
             for (int i = 0; i < 1500; i++)
             {
@@ -91,7 +91,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job13_GroupBoxesAndSelectAll()
+        public void GroupBoxesAndSelectAll()
         {
             Form1 form = Launch();
             foreach (string group in new string[] { "Creo", "CAD", "TY" })
@@ -117,7 +117,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job13_OptionsEnableTheirOwnOptions()
+        public void OptionsEnableTheirOwnOptions()
         {
             Form1 form = Launch();
             string[][] options = { new string[] { "CB_Reorganize", "CB_Overwrite" },
@@ -140,7 +140,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job14_CustomFileTypes()
+        public void CustomFileTypes()
         {
             Touch("x.ghi", "y.lsp", "z.abc");
             Form1 form = Launch();
@@ -164,7 +164,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job15_SettingsComeBackOnTheNextLaunch()
+        public void SettingsComeBackOnTheNextLaunch()
         {
             Form1 first = Launch();
             Box(first, "CB_Creo_QX").Checked = false;

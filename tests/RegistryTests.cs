@@ -21,7 +21,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job1_FiveLaunchesOpenAndTheSixthWithoutCodeIsDisabled()
+        public void FiveLaunchesOpenAndTheSixthWithoutCodeIsDisabled()
         {
             LaunchFiveTimes();
             Form1 sixth = Launch();
@@ -32,7 +32,7 @@ namespace Creo文件整理.Tests
         }
 
         [Test]
-        public void Job2_ACodeSavedInTheRegistrationWindowIsCheckedAtTheNextLaunch()
+        public void ACodeSavedInTheRegistrationWindowIsCheckedAtTheNextLaunch()
         {
             LaunchFiveTimes();
             Form1 sixth = Launch();
